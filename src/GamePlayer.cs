@@ -1,0 +1,26 @@
+using HarmonyLib;
+using UnityEngine;
+
+namespace HotPins
+{
+    class GamePlayer
+    {
+        private static Player instance;
+
+        public static Vector3 GetPosition()
+        {
+            // Throws if no player has woken yet, since instance stays null until then.
+            return GamePlayer.instance.transform.position;
+        }
+
+        [HarmonyPatch(typeof(Player), "Awake")]
+        private class GetCharacterVisualInstance
+        {
+            private static void Postfix(ref Player __instance)
+            {
+                // Each new player replaces the last one stored.
+                GamePlayer.instance = __instance;
+            }
+        }
+    }
+}
