@@ -9,7 +9,7 @@ namespace HotPins
 
         public static Vector3 GetPosition()
         {
-            // Throws if no player has woken yet, since instance stays null until then.
+            // Throws if no local player has woken yet, since instance stays null until then.
             return GamePlayer.instance.transform.position;
         }
 
@@ -18,8 +18,11 @@ namespace HotPins
         {
             private static void Postfix(ref Player __instance)
             {
-                // Each new player replaces the last one stored.
-                GamePlayer.instance = __instance;
+                // Each new local player replaces the last one stored.
+                if (__instance.IsOwner())
+                {
+                    GamePlayer.instance = __instance;
+                }
             }
         }
     }

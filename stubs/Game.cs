@@ -61,6 +61,11 @@ public class Minimap : UnityEngine.MonoBehaviour
 
 public class Player : UnityEngine.MonoBehaviour
 {
+    public static bool m_spawnRemote;
+    private bool m_owner = !m_spawnRemote;
+
+    public bool IsOwner() => m_owner;
+
     private void Awake()
     {
     }
