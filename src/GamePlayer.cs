@@ -14,7 +14,7 @@ namespace HotPins
         }
 
         [HarmonyPatch(typeof(Player), "Awake")]
-        private class GetCharacterVisualInstance
+        private class GetPlayerInstance
         {
             private static void Postfix(ref Player __instance)
             {
