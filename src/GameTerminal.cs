@@ -9,7 +9,7 @@ namespace HotPins
         /// Postfix on Awake, so the command is registered every time a Terminal starts.
         /// </summary>
         [HarmonyPatch(typeof(Terminal), "Awake")]
-        private class AddTerminalCommnd
+        private class AddTerminalCommand
         {
             static void Postfix()
             {
